@@ -34,7 +34,7 @@ public class GameColor
 		foreach (var f in field) {
 			c = f;
 			if (c != null)
-				c.gameObject.SetActive (c.state == Nonograms.CellState.Fill || activate);
+				c.gameObject.SetActive (c.state == (int) Mosaics.CellState.COLOR || activate);
 		}
 	}
 }

@@ -35,3 +35,21 @@ namespace DataTypes
               }
        }
 }
+
+namespace DataTypes
+{
+       /// <summary>
+       /// One volume of levels: its number and how many levels it holds, numbered from 1.
+       /// </summary>
+       public class Volume
+       {
+              public int vol;
+              public int levels;
+
+              public Volume(int vol, int levels)
+              {
+                     this.vol = vol;
+                     this.levels = levels;
+              }
+       }
+}
