@@ -633,6 +633,8 @@ public partial class Mosaics : MonoBehaviour
 		// newest frame, so a whole stroke is reverted as one step.
 		while (gameState.Count > 0 && lastState.frame == curFrame) {
 			gameState.RemoveAt(gameState.Count - 1);
+			// The stroke's oldest entry, popped last, holds the mistakes from before the stroke.
+			mistakes = lastState.mistakes;
 			int id = 0;
 			foreach (GameColor page in pages) {
 				Cell c = page.field[lastState.x, lastState.y];
@@ -662,8 +664,6 @@ public partial class Mosaics : MonoBehaviour
 		Player.player.needSave = true;
 		UpdateField(true);
 		SelectColor(clr);
-		
-		mistakes = lastState.mistakes;
 	}
 
 	private void StoreState(int x, int y)
@@ -681,6 +681,7 @@ public partial class Mosaics : MonoBehaviour
 		state.y = y;
 		state.frame = frame;
 		state.clr = activeColor;
+		state.mistakes = mistakes;
 		state.state = new List<int>();
 		gameState.Add(state);
 		

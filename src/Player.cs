@@ -253,13 +253,17 @@ public class Player : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Lists are taken by reference, not copied; data.currentLevel must be non-null or this throws.
+	/// Lists are taken by reference, not copied; a profile saved without a board loads without one.
 	/// </summary>
 	private void PlayerDataToPlayer(PlayerData data) {
-		currentLevel = new int[data.currentLevel.Length];
+		currentLevel = null;
 
-		for (var i = 0; i < data.currentLevel.Length; ++i)
-			currentLevel[i] = data.currentLevel[i];
+		if (data.currentLevel != null) {
+			currentLevel = new int[data.currentLevel.Length];
+
+			for (var i = 0; i < data.currentLevel.Length; ++i)
+				currentLevel[i] = data.currentLevel[i];
+		}
 
 		travel				= data.travel;
 		fullVersionTravel	= data.fullVersionTravel;
