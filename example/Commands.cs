@@ -119,7 +119,7 @@ public static class Commands
 		Input.SetMouseButton(mouse, true);
 		m.OnPointerDown(At(m, x1, y1, right));
 		Host.Frame();
-		for (int i = 1; i < way.Count; i++)
+		for (int i = 0; i < way.Count && steps > 0; i++)   // a move inside the first cell fills it, as a real drag does
 		{
 			m.OnPointerMove(At(m, way[i].x, way[i].y, right));
 			Host.Frame();

@@ -196,7 +196,6 @@ public static class Scenes
 
 	static void Game()
 	{
-		if (Player.player == null) Persistent();    // only when a test builds the game scene first
 		var root = Root("game");
 
 		// the board; its templates (cell, number, back, coin) are hidden by Mosaics.Start

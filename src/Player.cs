@@ -186,6 +186,7 @@ public class Player : MonoBehaviour {
 
 	public StringIntPair LevelComplete(string id, int stars, int time, int mistakes) {
 		levelComplete = true;
+		needSave = true;
 
 		// Unlocking first guarantees the record exists, so the following Find always succeeds.
 		UnlockLevel(id);
