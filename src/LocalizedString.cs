@@ -33,17 +33,21 @@ public class LocalizedString : MonoBehaviour
 	{
 		if (Data.lang.ContainsKey(key))
 		{
+			var row = Data.lang[key];
+			string s;
 			switch (Player.player.lang)
 			{
 				// Any unlisted language code falls back to English.
-				default: { return Data.lang[key].en; }
-				case "ch": { return Data.lang[key].ch; }
-				case "jp": { return Data.lang[key].jp; }
-				case "es": { return Data.lang[key].es; }
-				case "pt": { return Data.lang[key].pt; }
-				case "de": { return Data.lang[key].de; }
-				case "fr": { return Data.lang[key].fr; }
+				default: { s = row.en; break; }
+				case "ch": { s = row.ch; break; }
+				case "jp": { s = row.jp; break; }
+				case "es": { s = row.es; break; }
+				case "pt": { s = row.pt; break; }
+				case "de": { s = row.de; break; }
+				case "fr": { s = row.fr; break; }
 			}
+			// A text with no translation in that language shows in English.
+			return string.IsNullOrEmpty(s) ? row.en : s;
 		}
 		else
 		{

@@ -56,21 +56,12 @@ namespace UnityEngine.UI {
 	}
 
 	public class Slider : Component {
-		public class SliderEvent : UnityEvent<float> { }
-
 		float v;
 
-		public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-
-		/// <summary>Kept within 0..1; fires onValueChanged only when the value changes.</summary>
+		/// <summary>Kept within 0..1.</summary>
 		public float value {
 			get => v;
-			set {
-				float nv = value < 0 ? 0 : value > 1 ? 1 : value;
-				if (nv == v) return;
-				v = nv;
-				onValueChanged?.Invoke(nv);
-			}
+			set => v = value < 0 ? 0 : value > 1 ? 1 : value;
 		}
 	}
 
