@@ -75,6 +75,11 @@ public partial class Mosaics
 		maxHNums = 0;
 		maxVNums = 0;
 
+		// The tutorial's cell lists are not saved, so a tutorial left half done starts again at its first step.
+		if (Player.player.tutorial != -1) {
+			Player.player.tutorial = 0;
+		}
+
 		// UI writes the active colour back into Player.player.clr while loading, so it is the kept one.
 		activeColor = Player.player.clr < colors.Count ? Player.player.clr : 0;
 

@@ -34,6 +34,18 @@ public class BoardTests
 	}
 
 	[Fact]
+	public void ATutorialLeftHalfDoneStartsAgainAfterARestart()
+	{
+		Play.NewGame();
+		Play.Do("drag 3 0 6 0", "wait 1");
+		Play.Start(UnityEngine.Application.persistentDataPath);
+		Play.Do("click menu/MainMenu/play", "wait 3");
+		Assert.Contains(LocalizedString.Localize("help_2"), Play.Do("look"));
+		Play.Tutorial();
+		Assert.Equal(-1, Player.player.tutorial);
+	}
+
+	[Fact]
 	public void ColoursAreFilledCrossedAndMistakesShown()
 	{
 		Play.Level(9, 1);
