@@ -26,13 +26,9 @@ namespace UnityEngine {
 	/// <summary>Records the cursor last set (current is null for the system cursor).</summary>
 	public static class Cursor {
 		public static Texture2D current { get; private set; }
-		public static Vector2 hotspot { get; private set; }
-		public static CursorMode mode { get; private set; }
 
 		public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode) {
 			current = texture;
-			Cursor.hotspot = hotspot;
-			mode = cursorMode;
 		}
 	}
 

@@ -22,7 +22,6 @@ namespace UnityEngine.Events {
 		readonly List<UnityAction> calls = new List<UnityAction>();
 
 		public void AddListener(UnityAction call) { if (call != null) calls.Add(call); }
-		public void RemoveListener(UnityAction call) => calls.Remove(call);
 		public void RemoveAllListeners() => calls.Clear();
 
 		public void Invoke() {
@@ -34,7 +33,6 @@ namespace UnityEngine.Events {
 		readonly List<UnityAction<T0>> calls = new List<UnityAction<T0>>();
 
 		public void AddListener(UnityAction<T0> call) { if (call != null) calls.Add(call); }
-		public void RemoveListener(UnityAction<T0> call) => calls.Remove(call);
 		public void RemoveAllListeners() => calls.Clear();
 
 		public void Invoke(T0 arg0) {

@@ -92,12 +92,13 @@ namespace UnityEngine {
 	/// <summary>Reads a file:// URL at once; yielding it resumes in the next frame. A missing file gives "" and no texture.</summary>
 	public class WWW {
 		readonly byte[] bytes;
+		readonly string name;
 		Texture2D tex;
 		bool decoded;
 
 		public WWW(string url) {
-			this.url = url;
 			const string scheme = "file://";
+			name = Path.GetFileNameWithoutExtension(url);
 			if (url != null && url.StartsWith(scheme, StringComparison.OrdinalIgnoreCase)) {
 				string path = url.Substring(scheme.Length);
 				try {
@@ -107,7 +108,6 @@ namespace UnityEngine {
 				}
 			}
 			if (bytes == null) {
-				error = "Couldn't read " + url;
 				text = string.Empty;
 			} else {
 				using var reader = new StreamReader(new MemoryStream(bytes), Encoding.UTF8, true);
@@ -115,16 +115,13 @@ namespace UnityEngine {
 			}
 		}
 
-		public string url { get; }
-		public string error { get; }
-		public bool isDone => true;
 		public string text { get; }
 
 		public Texture2D texture {
 			get {
 				if (!decoded) {
 					decoded = true;
-					if (bytes != null) tex = Texture2D.Decode(bytes, Path.GetFileNameWithoutExtension(url));
+					if (bytes != null) tex = Texture2D.Decode(bytes, name);
 				}
 				return tex;
 			}

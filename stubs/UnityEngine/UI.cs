@@ -67,8 +67,6 @@ namespace UnityEngine.UI {
 
 	public class InputField : Component {
 		public string text { get; set; } = string.Empty;
-		public bool isFocused { get; private set; }
-
-		public void ActivateInputField() => isFocused = true;
+		public void ActivateInputField() { }
 	}
 }
