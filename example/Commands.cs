@@ -130,7 +130,8 @@ public static class Commands
 
 		var page = ActivePage(m);
 		var shown = new StringBuilder();
-		foreach (var (x, y) in way) shown.Append(page == null ? '?' : Mark(m, page, x, y));
+		foreach (var (x, y) in way)   // a press off the board shows nothing, as the game ignores it
+			if (x >= 0 && y >= 0 && x < m.w && y < m.h) shown.Append(page == null ? '?' : Mark(m, page, x, y));
 		return (steps == 0 ? "cell " : "drag ") + x1 + " " + y1 + (steps == 0 ? "" : " to " + x2 + " " + y2) + ": " + shown;
 	}
 

@@ -642,6 +642,7 @@ public partial class Mosaics : MonoBehaviour
 				// Entries in state are in the order of pages, as written by StoreState. Reordering
 				// pages between store and undo would restore layers into the wrong colours.
 				c.state = lastState.state[id++];
+				Player.player.currentLevel[w * lastState.y + lastState.x + (w * h) * page.clr] = c.state;
 				
 				if (c.state == (int) CellState.WRONG) {
 					c.SetWrong(cell);
@@ -660,6 +661,7 @@ public partial class Mosaics : MonoBehaviour
 			}
 		}
 		
+		Player.player.mistakes = mistakes;
 		Player.player.undos--;
 		Player.player.needSave = true;
 		UpdateField(true);

@@ -251,6 +251,10 @@ public class Player : MonoBehaviour {
 		vol			= 0;
 		undos		= 5;
 		gold		= 100;
+
+		// The board held in memory belongs to the profile it was loaded for.
+		currentLevel	= null;
+		clr				= 0;
 	}
 
 	/// <summary>

@@ -16,6 +16,7 @@ public class BoardTests
 		Play.NewGame();
 		Assert.Contains(LocalizedString.Localize("help_2"), Play.Do("look"));
 		Assert.Equal("cell 0 9: _", Play.Do("cell 0 9"));
+		Assert.Equal("drag 8 9 to 11 9: __", Play.Do("drag 8 9 11 9"));   // a press off the board shows nothing
 		Play.Do("drag 3 0 6 0");
 		Assert.Contains(LocalizedString.Localize("help_5"), Play.Do("look"));
 		Play.Do("click game/UICanvas/UI/color1");

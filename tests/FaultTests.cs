@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class FaultTests
@@ -21,5 +22,30 @@ public class FaultTests
 		Assert.Equal(1, Play.Board().mistakes);
 		Play.Do("click game/UICanvas/UI/undo");
 		Assert.Equal(0, Play.Board().mistakes);
+	}
+
+	[Fact]
+	public void ANewProfileStartsTheTutorialLevelAfresh()
+	{
+		Play.NewGame();
+		Play.Do("drag 3 0 6 0", "click game/UICanvas/UI/color1", "wait 1");
+		Play.Start(UnityEngine.Application.persistentDataPath);
+		Play.Do("click menu/MainMenu/profiles", "wait 1", "click menu/Profiles/new", "type menu/NewGame/InputField Cat",
+			"click menu/NewGame/msgboxyes", "wait 1", "click menu/MainMenu/play", "wait 3");
+		string look = Play.Do("look");
+		Assert.Contains("board: colour 0 of 2 (0 done), size 10x10, mistakes 0", look);
+		Assert.DoesNotContain("0", look.Split('\n').First(l => l.StartsWith("  0 ")).Split('|')[1]);
+	}
+
+	[Fact]
+	public void AnUndoneStrokeStaysUndoneAfterARestart()
+	{
+		Play.Level(9, 1);
+		Play.Do("cell 0 0", "drag 1 0 5 0", "click game/UICanvas/UI/undo", "click game/UICanvas/UI/undo", "wait 1");
+		Play.Start(UnityEngine.Application.persistentDataPath);
+		Play.Do("click menu/MainMenu/play", "wait 3");
+		string look = Play.Do("look");
+		Assert.Contains("size 7x5, mistakes 0", look);
+		Assert.Equal("_______", look.Split('\n').First(l => l.StartsWith("  0 ")).Split('|')[1]);
 	}
 }
