@@ -6,7 +6,7 @@ public class BoardTests
 	static string Line(string look, int y) => look.Split('\n').First(l => l.StartsWith($"{y,3} ") && l.Contains('|'));
 
 	/// <summary>Row y of the active colour as `look` shows it: a colour's digit, X wrong, . crossed, _ open.</summary>
-	static string Row(string look, int y) => Line(look, y).Split('|')[1];
+	internal static string Row(string look, int y) => Line(look, y).Split('|')[1];
 
 	static string RowClues(string look, int y) => Line(look, y).Split('|')[0].Substring(4).Trim();
 

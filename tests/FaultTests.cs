@@ -1,4 +1,3 @@
-using System.Linq;
 using Xunit;
 
 public class FaultTests
@@ -34,7 +33,7 @@ public class FaultTests
 			"click menu/NewGame/msgboxyes", "wait 1", "click menu/MainMenu/play", "wait 3");
 		string look = Play.Do("look");
 		Assert.Contains("board: colour 0 of 2 (0 done), size 10x10, mistakes 0", look);
-		Assert.DoesNotContain("0", look.Split('\n').First(l => l.StartsWith("  0 ")).Split('|')[1]);
+		Assert.DoesNotContain("0", BoardTests.Row(look, 0));
 	}
 
 	[Fact]
@@ -46,6 +45,6 @@ public class FaultTests
 		Play.Do("click menu/MainMenu/play", "wait 3");
 		string look = Play.Do("look");
 		Assert.Contains("size 7x5, mistakes 0", look);
-		Assert.Equal("_______", look.Split('\n').First(l => l.StartsWith("  0 ")).Split('|')[1]);
+		Assert.Equal("_______", BoardTests.Row(look, 0));
 	}
 }
