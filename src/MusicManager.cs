@@ -46,9 +46,9 @@ public class MusicManager : MonoBehaviour {
 			}
 		}
 		else {
-			// Resuming only replays the current track, and only when music volume is above zero,
-			// so a muted setting stays silent after a focus change.
-			if ((playingTrackIndex != -1) && (Settings.settings.music > 0)) {
+			// Resuming only replays the current track, and only when music is on and its volume is
+			// above zero, so a muted setting stays silent after a focus change.
+			if ((playingTrackIndex != -1) && (Settings.settings.music > 0) && (Player.player.sfx == 0)) {
 				_audioSources[playingTrackIndex].Play();
 			}
 		}

@@ -200,5 +200,8 @@ public class MenuTests
 		Assert.DoesNotContain("music:", Play.Do("look"));
 		Play.Do("focus on");
 		Assert.Contains("music: menu at volume 0.3", Play.Do("look"));
+		Player.player.sfx = 1;   // music switched off: it stays off when the focus comes back
+		Play.Do("wait 1", "focus off", "focus on");
+		Assert.False(track.isPlaying);
 	}
 }
