@@ -350,9 +350,10 @@ public class Player : MonoBehaviour {
 		if (File.Exists(GetProfilePath())) {
 			BinaryFormatter	bf				= new BinaryFormatter();
 			bf.Binder						= new ProfileBinder();
-			FileStream		file			= File.Open(GetProfilePath(), FileMode.Open);
-			PlayerData		data			= (PlayerData) bf.Deserialize(file);
-			file.Close();
+			PlayerData		data;
+			using (FileStream file = File.Open(GetProfilePath(), FileMode.Open)) {
+				data = (PlayerData) bf.Deserialize(file);
+			}
 
 			PlayerDataToPlayer(data);
 			// Score is rebuilt from the level records rather than trusting the stored value.
@@ -430,7 +431,7 @@ public class Player : MonoBehaviour {
 		string finalPath = "file://" + absoluteImagePath;
 		WWW localFile = new WWW(finalPath);
 		yield return localFile;
-		if (localFile != null && !string.IsNullOrEmpty(localFile.text)) {
+		if (localFile != null) {
 			player.lang = localFile.text;
 			
 			lang = localFile.text;
