@@ -70,21 +70,21 @@ namespace DataTypes
 				new Lang("restore","Restore purchase","購入商品を復元する","restaurar la compra","恢复购买","restaurer l'achat","Kauf zurücksetzen","Restaurar compra"),
 				new Lang("unlock","Unlock all puzzles","すべてのパズルのロックを解除","Desbloquear todos los puzzles","解锁所有难题","Débloquer tous les casse-têtes","Alle Puzzles freischalten","Destravar todos os quebra-cabeças"),
 				new Lang("second","s","秒","s","秒","s","s","s"),
-				new Lang("continue","Continue","続ける続ける","Continuar","继续","Continue","Weiter","Continuar"),
-				new Lang("size","Size","大きさ大きさ","Tamaño","尺寸","Taille","Größe","Tamanho"),
+				new Lang("continue","Continue","続ける","Continuar","继续","Continue","Weiter","Continuar"),
+				new Lang("size","Size","大きさ","Tamaño","尺寸","Taille","Größe","Tamanho"),
 				new Lang("time","Time","時間","Hora","时间","Temps","Zeit","Tempo"),
 				new Lang("colorsleft","Colors left","色","Colores ","剩余颜色","Couleurs","Farben übrig","Cores restantes"),
-				new Lang("mistakes","Mistakes","間違い間違い","Errores","错误","Erreures","Fehler","Erros"),
-				new Lang("replay","Replay","再生再生","Repetición","重玩","Rejouer","Nochmal","Repetir"),
+				new Lang("mistakes","Mistakes","間違い","Errores","错误","Erreures","Fehler","Erros"),
+				new Lang("replay","Replay","再生","Repetición","重玩","Rejouer","Nochmal","Repetir"),
 				new Lang("hint","Hint","ヒント","Pista","提示","Indice","Tipp","Dica"),
-				new Lang("ok","OK","了解了解","OK","确定","OK","OK","Certo"),
+				new Lang("ok","OK","了解","OK","确定","OK","OK","Certo"),
 				new Lang("cancel","Cancel","キャンセル","Cancelar","取消","Annuler","Abbrechen","Cancelar"),
-				new Lang("easy","Easy","簡単簡単","Fácil","简单","Facile","Einfach","Fácil"),
+				new Lang("easy","Easy","簡単","Fácil","简单","Facile","Einfach","Fácil"),
 				new Lang("tilecover","Select tile cover","タイルカバー","Cubierta del recuadro","选择瓦盖","Couverture du carreau","Muster wählen","Selecione a cobertura da peça"),
-				new Lang("difficulty","Select difficulty","難しさを選択する難しさを選択する","Seleccione dificultad","选择困难度","Selectionner la difficulté","Schwierigkeit wählen","Selecione a dificuldade"),
+				new Lang("difficulty","Select difficulty","難しさを選択する","Seleccione dificultad","选择困难度","Selectionner la difficulté","Schwierigkeit wählen","Selecione a dificuldade"),
 				new Lang("advanced","Advanced","進歩的な","Avanzado","高级","Avancé","Profi","Avançado"),
-				new Lang("easydesc","Numbers are crossed one by one while you are filling the row or the column.","数字は行や段に埋められ、ひとつひとつ交差しています数字は行や段に埋められ、ひとつひとつ交差しています","Los números se tachan uno por uno mientras llena la fila o columna.","当您填涂行或列时，数字会逐一交叉。","Les chiffres sont croisés un par un alors que vous remplissez la ligne ou la colonne.","Zahlen werden der Reihe nach beim Ausfüllen einer Reihe oder Spalte durchgestrichen.","Os números são riscados um a um enquanto você está preenchendo a linha ou a coluna."),
-				new Lang("advanceddesc","Numbers are crossed out only when you have filled in the row or the column.","数字は行や段を埋めたときにだけ消されます数字は行や段を埋めたときにだけ消されます","Los números sólo se tachan cuando haya llenado toda la fila o columna.","只有当您填涂了行或列时，数字才会交叉。","Les chiffres sont croisés un par un alors que vous remplissez la ligne ou la colonne.","Zahlen werden erst nach dem vollständigen Ausfüllen einer Reihe oder Spalte durchgestrichen.","Os números são riscados apenas quando você preencher a linha ou a coluna."),
+				new Lang("easydesc","Numbers are crossed one by one while you are filling the row or the column.","数字は行や段に埋められ、ひとつひとつ交差しています","Los números se tachan uno por uno mientras llena la fila o columna.","当您填涂行或列时，数字会逐一交叉。","Les chiffres sont croisés un par un alors que vous remplissez la ligne ou la colonne.","Zahlen werden der Reihe nach beim Ausfüllen einer Reihe oder Spalte durchgestrichen.","Os números são riscados um a um enquanto você está preenchendo a linha ou a coluna."),
+				new Lang("advanceddesc","Numbers are crossed out only when you have filled in the row or the column.","数字は行や段を埋めたときにだけ消されます","Los números sólo se tachan cuando haya llenado toda la fila o columna.","只有当您填涂了行或列时，数字才会交叉。","Les chiffres sont barrés seulement quand vous avez rempli la ligne ou la colonne.","Zahlen werden erst nach dem vollständigen Ausfüllen einer Reihe oder Spalte durchgestrichen.","Os números são riscados apenas quando você preencher a linha ou a coluna."),
 				new Lang("back","Menu","メニュー","Menú","菜单","Menu","Menü","Menu"),
 				new Lang("rategame","Review Game","ゲームをもう一度見る","Calificar el Juego","回顾游戏","Donner un avis sur le jeu","Spiel bewerten","Rever Jogo"),
 				new Lang("rategame5stars","Do you like this game? Please rate our game with 5 stars! Thank you!","あなたはこのゲームが好きですか？ 5つ星で私たちのゲームを評価してください！ありがとうございました！","¿Te gusta este juego? Por favor califique nuestro juego con 5 estrellas! ¡Gracias!","你喜欢这个游戏吗？请5星评价我们的游戏！谢谢！","Aimez-vous ce jeu? S'il vous plaît noter notre jeu avec 5 étoiles! Je vous remercie!","Gefällt dir das Spiel? Dann bewerte es mit 5 Sternen! Vielen Dank!","Você gosta deste jogo? Por favor, classifique o nosso jogo com 5 estrelas! Obrigado!"),
@@ -140,7 +140,7 @@ namespace DataTypes
 				new Lang("level_4_6","Windmill","風車","Molino","风车","Moulin à vent","Windmühle","Moinho de vento"),
 				new Lang("level_4_7","Kite","凧","Cometa","风筝","Cerf volant","Drachen","Pipa"),
 				new Lang("level_4_8","Sunflower","ひまわり","Girasol","向日葵","Tournesol","Sonnenblume","Girassol"),
-				new Lang("level_5_1","Snowglobe","手袋","Globo de nieve","雪球","Boule à neige","Schneekugel","Globo de neve"),
+				new Lang("level_5_1","Snowglobe","スノードーム","Globo de nieve","雪球","Boule à neige","Schneekugel","Globo de neve"),
 				new Lang("level_5_2","Gingerbread man","ジンジャーブレッド・マン","Hombre de jengibre","姜饼人","Bonhomme en pain d'épices","Lebkuchenmann","Biscoito de gengibre"),
 				new Lang("level_5_3","Mittens","ミトン","Mitones","指手套","Mitaines","Fäustlinge","Luvas"),
 				new Lang("level_5_4","Train","列車","Tren","火车","Train","Zug","Trem"),
@@ -195,15 +195,15 @@ namespace DataTypes
 				new Lang("level_103_5","Water lily","睡蓮","Lirio de agua","荷花","Nénuphar","Wasserlilie","Lírio d'água"),
 				new Lang("level_103_6","Farmer","農家","Agricultor","农民","Fermier","Bauer","Agricultor"),
 				new Lang("level_103_7","Pond","池","Estanque","池塘","Pond","Teich","Lagoa"),
-				new Lang("level_103_7","Nestlings","雛","Nidos","雏鸟","oisillon","Nesthocker","Filhotes de passarinho"),
+				new Lang("level_103_8","Nestlings","雛","Nidos","雏鸟","oisillon","Nesthocker","Filhotes de passarinho"),
 				new Lang("level_104_1","Bow and arrow","弓矢","Arco y flecha","弓和剑","Arc et flèche","Pfeil und Bogen","Arco e flecha"),
 				new Lang("level_104_2","Submarine","潜水艦","Submarino","潜艇","Sous marin","U-Boot","Submarino"),
 				new Lang("level_104_3","Fire engine","消防車","Camioón de bomberos","消防车","Camion de pompier","Feuerwehrwagen","Carro de bombeiros"),
 				new Lang("level_104_4","Cowboy","カウボーイ","Vaquero","牛仔","Cowboy","Cowboy","Vaqueiro"),
 				new Lang("level_104_5","Robot","ロボット","Robot","机器人","Robot","Roboter","Robô"),
 				new Lang("level_104_6","Carousel","メリーゴーラウンド","Carrusel","传送带","Carrousel","Karussell","Carrossel"),
-				new Lang("level_104_7","Tricycle","人形","Triciclo","三轮车","Tricycle","Dreirad","Triciclo"),
-				new Lang("level_104_8","Doll",string.Empty,"Muñeca","娃娃","Poupée","Puppe","Boneca"),
+				new Lang("level_104_7","Tricycle","三輪車","Triciclo","三轮车","Tricycle","Dreirad","Triciclo"),
+				new Lang("level_104_8","Doll","人形","Muñeca","娃娃","Poupée","Puppe","Boneca"),
 				new Lang("level_105_1","Candies","飴","Dulces","糖果","Bonbons","Süßigkeiten","Doces"),
 				new Lang("level_105_2","Poison","毒","Veneno","毒药","Poison","Gift","Poção"),
 				new Lang("level_105_3","Howling at the moon","月に遠吠えする","Aullando a la luna","对牛弹琴","Huler à la lune","Mondgeheule","Uivando para a lua"),
@@ -235,7 +235,7 @@ namespace DataTypes
 				new Lang("level_108_5","King of trolls","トロールの王","Rey de los trolls","巨魔之王","Roi des trolls","Trollkönig","Rei dos trolls"),
 				new Lang("level_108_6","Dark mage","ダーク魔術師","Mago oscuro","黑暗法师","Mage sombre","Schwarzer Magier","mago escuro"),
 				new Lang("level_108_7","Griffon","グリフォン","Grifón","格里芬","Griffon","Griffon","grifo"),
-				new Lang("level_108_8","Dragon","ドラゴン","Continuar","龙","Dragon","Drache","Dragão"),
+				new Lang("level_108_8","Dragon","ドラゴン","Dragón","龙","Dragon","Drache","Dragão"),
 				new Lang("play","Play","遊びます","Jugar","玩","Jouer","Spielen","Toque"),
 				new Lang("options","Options","オプション","opciones","选项","options","Optionen","opções"),
 				new Lang("quit","Quit","終了する","Dejar","放弃","Quitter","Beenden","Sair"),
@@ -341,11 +341,11 @@ namespace DataTypes
 				new Lang("level_12_3_desc","The tale of the Three Musketeers was based on real individuals, whom Dumas discovered in a historical novel. Athos's real name was Armand de Sillégue.  Porthos is based on Isaac de Portau, who became a Musketeer in 1643. Aramis was Henri d'Aramitz, a Musketeer who served 15 years in the French army.",string.Empty,string.Empty,string.Empty,string.Empty,"Die Geschichte der drei Musketiere basiert auf echten Menschen, die Dumas in einem historischen Roman entdeckte. Athos' richtiger Name war Aramand de Sillégue. Porthos basiert auf Isaac de Portau, der 1643 zum Musketier wurde. Amaris war Henri d'Aramitz, ein Musketier, der 15 Jahre lang der französischen Armee diente.",string.Empty),
 				new Lang("level_12_4","Joan of Arc","ジャンヌダルク","Juana de arco","圣女贞德","Jeanne d'Arc","Jeanne d'Arc","Joana D'Arc"),
 				new Lang("level_12_4_desc","The voice that urged Joan to expel the English army from France also told her to wear men's clothing and cut her hair short. Joan of Arc inspired the ladies' bob haircut, which has remained popular in Paris since 1909.",string.Empty,string.Empty,string.Empty,string.Empty,"Die Stimme, die Jeanne dazu trieb, die englische Armee aus Frankreich zu vertreiben, brachte sie auch dazu, Männerkleidung zu tragen und ihr Haar zu schneiden. Jeanne d'Arc inspirierte den berühmten Bob-Haarschnitt, der seit 1909 in Paris beliebt ist.",string.Empty),
-				new Lang("level_12_5","Сyclist","Сyclist","Сyclist","Сyclist","Сyclist","Fahrradfahrer","? yclist"),
+				new Lang("level_12_5","Cyclist","サイクリスト","Ciclista","骑自行车的人","Cycliste","Fahrradfahrer","Ciclista"),
 				new Lang("level_12_5_desc","The overall length of the Tour De France race varies; in 2017 it totalled 2,200 miles. Cyclists are allowed some rest days during the race.",string.Empty,string.Empty,string.Empty,string.Empty,"Die Gesamtlänge der Tour de France variiert: Im Jahr 2017 waren es 2.200 Meilen. Radfahrern ist es erlaubt, sich während des Rennens für ein paar Tage auszuruhen.",string.Empty),
 				new Lang("level_12_6","Wine","ワイン","Vino","葡萄酒","Du vin","Wein","Vinho"),
 				new Lang("level_12_6_desc","Despite the fame of its fine wines, they were not a French discovery. Wine-making was born in Mesopotamia, spread to Egypt, and finally brought to Gaul by the Greeks. The origins of French wine tradition date back to the 6th century BC, when southern France was settled by Greek colonists.",string.Empty,string.Empty,string.Empty,string.Empty,"Auch wenn Frankreich für seinen Wein bekannt ist, wurde er nicht von den Franzosen entdeckt. Die Weinherstellung wurde in Mesopotamia geboren, hat sich nach Ägypten ausgebreitet und wurde schließlich von den Griechen nach Gaul gebracht. Die Ursprünge des französischen Weins reichen bis ins 6. Jahrhundert v. Chr. zurück, als Frankreich von griechischen Kolonisten gegründet wurde.",string.Empty),
-				new Lang("level_12_7","Сroissant","Сroissant","Сroissant","Сroissant","Сroissant","Сroissant","Сroissant"),
+				new Lang("level_12_7","Croissant","クロワッサン","Croissant","羊角面包","Croissant","Croissant","Croissant"),
 				new Lang("level_12_7_desc","Croissant means crescent in French, but this pastry originated in Austria in 1683, where it was called Kipfel.. It was created to honor the Austrian victory over the Turks; its shape suggests the crescent on the Turkish flag.",string.Empty,string.Empty,string.Empty,string.Empty,"Croissant bedeutet auf Französisch \"Halbmond\", doch das Gebäck fand schon 1683 in Österreich als Kipfel seinen Ursprung. Es wurde zu Ehren des österreichischen Sieges über die Türkei erschaffen. Seine Form erinnert an den Halbmond der türkischen Flagge.",string.Empty),
 				new Lang("level_12_8","Perfume","香水","Perfume","香水","Parfum","Parfüm","Perfume"),
 				new Lang("level_12_8_desc","Grasse, in Provence, is the birthplace of modern perfumery. The city began as a leather capital in the 13th century, providing perfumed gloves which became highly fashionable. Later, the leather glove trend faded, but the perfume is still in great demand",string.Empty,string.Empty,string.Empty,string.Empty,"Grasse in der Provinz ist der Geburtsort der modernern Parfümerie. Die Stadt war im 13. Jahrhundert bekannt für die Lederproduktion und stellte parfümierte Handschuhe her, die schnell in Mode kamen. Später nahm der Trend der Lederhandschuhe wieder ab, doch die Nachfrage nach dem Parfüm ist immer noch hoch.",string.Empty),
@@ -1236,22 +1236,14 @@ namespace DataTypes
 				return _rows[141]; // level_103_6
 			}
 		}
-		/// <summary>
-		/// Returns index 142. That row is also what this[level_103_7] returns, because it is the
-		/// first row with that id.
-		/// </summary>
 		public Lang level_103_7 {
 			get {
 				return _rows[142]; // level_103_7
 			}
 		}
-		/// <summary>
-		/// Index 143 has the same id as index 142. Lookup by id never reaches it, so this property
-		/// and the int indexer are the only direct ways to read it.
-		/// </summary>
-		public Lang level_103_701 {
+		public Lang level_103_8 {
 			get {
-				return _rows[143]; // level_103_7
+				return _rows[143]; // level_103_8
 			}
 		}
 		public Lang level_104_1 {
