@@ -46,17 +46,17 @@ public class MainMenu : MonoBehaviour
 
                 Player.player.Save();
                 // Waits one second, matching the fader's one-second fade to black.
-                StartCoroutine(waitThenCallback(1f, new UnityEngine.Events.UnityAction(() =>
+                StartCoroutine(waitThenCallback(1f, () =>
                 {
                     SceneManager.LoadScene("game");
-                })));
+                }));
             }
             else
             {
-                StartCoroutine(waitThenCallback(1f, new UnityEngine.Events.UnityAction(() =>
+                StartCoroutine(waitThenCallback(1f, () =>
                 {
                     SceneManager.LoadScene("game");
-                })));
+                }));
             }
         });
 		

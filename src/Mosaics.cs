@@ -212,7 +212,6 @@ public partial class Mosaics : MonoBehaviour
 	private Vector2 PositionToCell(Vector3 pos)
 	{
 		Rect rect = RectTransformToScreenSpace(field);
-		float canvasScale = transform.localScale.x;
 		float size = (rect.max.x - rect.min.x) / w;
 
 		// Cells are taken as square, sized from field width / w. Screen y grows upward, so y=0 is
@@ -400,7 +399,6 @@ public partial class Mosaics : MonoBehaviour
 			bool complete = true;
 			
 			for (int i=0; i<h; ++i) {
-				int count = 0;
 				foreach (Number num in page.hnums[i]) {
 					int cnt = 0;
 					// A clue counts as satisfied only if its cells from start onward are coloured
@@ -419,7 +417,6 @@ public partial class Mosaics : MonoBehaviour
 					if (cnt == num.num) {
 						num.crossColor = alpha;
 						num.Cross(true);
-						++count;
 					}
 					else {
 						complete = false;
@@ -463,7 +460,6 @@ public partial class Mosaics : MonoBehaviour
 			}
 			
 			for (int j=0; j<w; ++j) {
-				int count = 0;
 				foreach (Number num in page.vnums[j]) {
 					int cnt = 0;
 					for (int i = num.start; i <= num.end; ++i) {
@@ -477,7 +473,6 @@ public partial class Mosaics : MonoBehaviour
 					if (cnt == num.num) {
 						num.crossColor = alpha;
 						num.Cross(true);
-						++count;
 					}
 					else {
 						complete = false;
@@ -1027,7 +1022,6 @@ public partial class Mosaics : MonoBehaviour
 
 							tutorialLabel.text = LocalizedString.Localize("help_7");
 							
-							Vector2 v = tutorialLabel.GetComponent<RectTransform>().sizeDelta;
 							tutorialLabel.GetComponent<RectTransform>().offsetMin = new Vector2(200, 0);
 							tutorialFrame.sizeDelta = new Vector2(tutorialFrame.sizeDelta.x, 200);
 							tutorialFrame.anchoredPosition = new Vector2(0, 300);
@@ -1192,7 +1186,6 @@ public partial class Mosaics : MonoBehaviour
 
 							tutorialLabel.text = LocalizedString.Localize("help_7") + " " + LocalizedString.Localize("helpclick");
 							
-							Vector2 v = tutorialLabel.GetComponent<RectTransform>().sizeDelta;
 							tutorialLabel.GetComponent<RectTransform>().offsetMin = new Vector2(200, 0);
 							tutorialFrame.sizeDelta = new Vector2(tutorialFrame.sizeDelta.x, 200);
 							tutorialFrame.anchoredPosition = new Vector2(0, 300);
@@ -1230,8 +1223,8 @@ public partial class Mosaics : MonoBehaviour
 		// Pixel sizes are scaled to a 768-unit reference height. The field may use 78% of the
 		// width.
 		float blockHeight = 768f / Camera.main.pixelHeight;
-		float freeWidth = ((float) Camera.main.pixelWidth) * blockWidth * blockHeight;
-		float freeHeight = ((float) Camera.main.pixelHeight) * 1f * blockHeight;
+		float freeWidth = Camera.main.pixelWidth * blockWidth * blockHeight;
+		float freeHeight = Camera.main.pixelHeight * blockHeight;
 	
 		// The grid is at least 10 cells on each axis plus a 1.5 cell margin, and clue space
 		// shrinks away as the win animation runs. For example, w=15, maxHNums=4, win=0 gives
@@ -1290,7 +1283,7 @@ public partial class Mosaics : MonoBehaviour
 			// after, so the result is recorded and the win sound played once.
 			if (win == 0) {
 				levelTitle.text = LocalizedString.Localize("level_" + vol + "_" + lvl);
-				StringIntPair stat = Player.player.LevelComplete(vol + "_" + lvl, count, (int) time, mistakes);
+				Player.player.LevelComplete(vol + "_" + lvl, count, (int) time, mistakes);
 				
 				AudioManager.Sfx("win");
 

@@ -30,9 +30,7 @@ public class GameColor
 		foreach (var a in hnums)
 			foreach (var n in a)
 				n.gameObject.SetActive(activate);
-		Cell c;
-		foreach (var f in field) {
-			c = f;
+		foreach (Cell c in field) {
 			if (c != null)
 				c.gameObject.SetActive (c.state == (int) Mosaics.CellState.COLOR || activate);
 		}

@@ -23,8 +23,7 @@ public class Profiles : MonoBehaviour {
 		{
 			players.Add(transform.Find ("player"+i).gameObject);
 			times.Add(transform.Find ("time"+i).gameObject);
-			Button b=transform.Find("profile"+i).GetComponent<Button>();
-			buttons.Add (b);
+			buttons.Add (transform.Find("profile"+i).GetComponent<Button>());
 		}
 		transform.Find ("select").GetComponent <Button>().onClick.AddListener (delegate {
 			AudioManager.Sfx("btn");

@@ -10,7 +10,7 @@ public class Splash : MonoBehaviour {
 	int splashid;
 
 	public IEnumerator LoadSprite(string filename, UnityAction<Sprite> fnc) {
-		Texture texture = null;
+		Texture2D texture = null;
 		Sprite sprite = null;
 		string absoluteImagePath = Path.Combine(Application.streamingAssetsPath, filename);
 		string finalPath = "file://" + absoluteImagePath;
@@ -18,7 +18,7 @@ public class Splash : MonoBehaviour {
 		yield return localFile;
 		texture = localFile.texture;
 		if (localFile!= null && localFile.texture != null) {
-			sprite = Sprite.Create (texture as Texture2D, new Rect (0, 0, texture.width, texture.height), Vector2.zero);
+			sprite = Sprite.Create (texture, new Rect (0, 0, texture.width, texture.height), Vector2.zero);
 		}
 		if (fnc!=null) fnc(sprite);
 	}
