@@ -1371,7 +1371,7 @@ public partial class Mosaics : MonoBehaviour
 
 		// The scale bounces during the win. At win 0.5 the factor is 1+0.3-0.25 = 1.05, and it
 		// settles at 0.5 when win is 1.
-		alpha3 = alpha3 * (1f + Mathf.Sin(win * 3.1415927f) * 0.3f - win * 0.5f);
+		alpha3 = alpha3 * (1f + Mathf.Sin(win * Mathf.PI) * 0.3f - win * 0.5f);
 		transform.localScale = new Vector2(alpha3, alpha3);
 
 		// background2 fades in over about a second. Once opaque, its sprite is copied to

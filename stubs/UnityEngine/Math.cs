@@ -124,6 +124,7 @@ namespace UnityEngine {
 	}
 
 	public static class Mathf {
+		public const float PI = MathF.PI;
 		public static float Abs(float f) => Math.Abs(f);
 		public static int Abs(int i) => Math.Abs(i);
 		public static float Sin(float f) => MathF.Sin(f);
