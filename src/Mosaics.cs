@@ -178,9 +178,9 @@ public partial class Mosaics : MonoBehaviour
 		if (list.Count > 0) {
 			AudioManager.Sfx("hint");
 			
-			GameObject gameObject = list[UnityEngine.Random.Range(0, list.Count)];
+			GameObject target = list[UnityEngine.Random.Range(0, list.Count)];
 			hint.SetActive(true);
-			hint.transform.localPosition = gameObject.transform.localPosition;
+			hint.transform.localPosition = target.transform.localPosition;
 		}
 	}
 	
@@ -425,16 +425,16 @@ public partial class Mosaics : MonoBehaviour
 				}
 				
 				for (int j = 0; j < w; ++j) {
-					bool tt = true;
+					bool allCrossed = true;
 					foreach (Number num in page.vnums[w - j - 1]) {
 						if (!num.crossed) {
-							tt = false;
+							allCrossed = false;
 						}
 					}
 					
 					// Once every clue of the crossing column is satisfied, the remaining cells of
 					// this row in that column cannot hold this colour.
-					if (tt) {
+					if (allCrossed) {
 						bool check = false;
 						foreach (GameColor page2 in pages) {
 							// A cell already coloured by another page belongs to that colour and
@@ -481,14 +481,14 @@ public partial class Mosaics : MonoBehaviour
 				}
 				
 				for (int i = 0; i < h; ++i) {
-					bool tt = true;
+					bool allCrossed = true;
 					foreach (Number num in page.hnums[h - i - 1]) {
 						if (!num.crossed) {
-							tt = false;
+							allCrossed = false;
 						}
 					}
 					
-					if (tt) {
+					if (allCrossed) {
 						bool check = false;
 						foreach (GameColor page2 in pages) {
 							if (page2 != page && page2.field[w - j - 1, i].state == (int) CellState.COLOR) {
@@ -608,15 +608,15 @@ public partial class Mosaics : MonoBehaviour
 				c.ClearUnused();
 			}
 			
-			foreach (List<Number> num1 in page.vnums) {
-				foreach (Number num2 in num1) {
-					num2.Cross(false);
+			foreach (List<Number> line in page.vnums) {
+				foreach (Number num in line) {
+					num.Cross(false);
 				}
 			}
 			
-			foreach (List<Number> num1 in page.hnums) {
-				foreach (Number num2 in num1) {
-					num2.Cross(false);
+			foreach (List<Number> line in page.hnums) {
+				foreach (Number num in line) {
+					num.Cross(false);
 				}
 			}
 		}
@@ -1213,18 +1213,18 @@ public partial class Mosaics : MonoBehaviour
 		}
 		
 		if (hint.activeSelf) {
-			float offset = Mathf.Abs(Mathf.Sin(Time.fixedTime * 2) * 0.2f) + 1;
-			hint.transform.localScale = new Vector2(offset, offset);
+			float hintScale = Mathf.Abs(Mathf.Sin(Time.fixedTime * 2) * 0.2f) + 1;
+			hint.transform.localScale = new Vector2(hintScale, hintScale);
 		}
 
 		UpdateCover();
 
-		float blockWidth = 0.78f;
+		float widthShare = 0.78f;
 		// Pixel sizes are scaled to a 768-unit reference height. The field may use 78% of the
 		// width.
-		float blockHeight = 768f / Camera.main.pixelHeight;
-		float freeWidth = Camera.main.pixelWidth * blockWidth * blockHeight;
-		float freeHeight = Camera.main.pixelHeight * blockHeight;
+		float ratio = 768f / Camera.main.pixelHeight;
+		float freeWidth = Camera.main.pixelWidth * widthShare * ratio;
+		float freeHeight = Camera.main.pixelHeight * ratio;
 	
 		// The grid is at least 10 cells on each axis plus a 1.5 cell margin, and clue space
 		// shrinks away as the win animation runs. For example, w=15, maxHNums=4, win=0 gives
@@ -1232,24 +1232,24 @@ public partial class Mosaics : MonoBehaviour
 		float fieldWidth = ((w > 10 ? w : 10) + 1.5f)* 100 + maxHNums * (1 - win) * 80;
 		float fieldHeight = ((h > 10 ? h : 10) + 1.5f)* 100 + maxVNums * (1 - win) * 90;
 		
-		float freeAlpha = 1f;
+		float widthScale = 1f;
 		if (fieldWidth > freeWidth) {
-			freeAlpha = freeWidth / fieldWidth;
+			widthScale = freeWidth / fieldWidth;
 		}
-		float alpha2 = 1f;
+		float heightScale = 1f;
 		if (fieldHeight > freeHeight) {
-			alpha2 = freeHeight / fieldHeight;
+			heightScale = freeHeight / fieldHeight;
 		}
 		
 		// A single uniform scale, so the field fits both axes.
-		float alpha3 = Mathf.Min(freeAlpha, alpha2);
+		float fieldScale = Mathf.Min(widthScale, heightScale);
 		transform.localPosition = Vector2.zero;
-		transform.localPosition += Vector3.down * (maxVNums * (1 - win)) * 95 / 2 * alpha3;
-		transform.localPosition += Vector3.right * ((maxHNums + 0.5f) * (1 - win)) * 80 / 2 * alpha3;
+		transform.localPosition += Vector3.down * (maxVNums * (1 - win)) * 95 / 2 * fieldScale;
+		transform.localPosition += Vector3.right * ((maxHNums + 0.5f) * (1 - win)) * 80 / 2 * fieldScale;
 		
 		// t slides the field sideways by a screen width. At 1 it is off screen and at 0 it is in
 		// place.
-		transform.localPosition += Vector3.right * (Camera.main.pixelWidth * (1 - blockWidth) * blockHeight / 2 * (1 - win) + Camera.main.pixelWidth * blockHeight * t);
+		transform.localPosition += Vector3.right * (Camera.main.pixelWidth * (1 - widthShare) * ratio / 2 * (1 - win) + Camera.main.pixelWidth * ratio * t);
 		
 		if (t == 1 && loading) {
 			loadingBar.SetActive(true);
@@ -1262,11 +1262,11 @@ public partial class Mosaics : MonoBehaviour
 		if (completeColors.Count == colors.Count) {
 			flare.transform.localPosition = transform.localPosition;
 
-			continueButton.GetComponent<RectTransform>().anchoredPosition = new Vector2(Camera.main.pixelWidth * t * blockHeight, 43);
-			continueRightButton.GetComponent<RectTransform>().anchoredPosition = new Vector2(Camera.main.pixelWidth * t * blockHeight + 125, 43);
-			didYouKnowButton.GetComponent<RectTransform>().anchoredPosition = new Vector2(Camera.main.pixelWidth * t * blockHeight - 125, 43);
+			continueButton.GetComponent<RectTransform>().anchoredPosition = new Vector2(Camera.main.pixelWidth * t * ratio, 43);
+			continueRightButton.GetComponent<RectTransform>().anchoredPosition = new Vector2(Camera.main.pixelWidth * t * ratio + 125, 43);
+			didYouKnowButton.GetComponent<RectTransform>().anchoredPosition = new Vector2(Camera.main.pixelWidth * t * ratio - 125, 43);
 			
-			levelTitle.GetComponent<RectTransform>().anchoredPosition = new Vector2(Camera.main.pixelWidth * t * blockHeight, -70);
+			levelTitle.GetComponent<RectTransform>().anchoredPosition = new Vector2(Camera.main.pixelWidth * t * ratio, -70);
 
 			// Three stars minus one per mistake, never below zero. For example, one mistake gives
 			// 2 stars.
@@ -1371,18 +1371,18 @@ public partial class Mosaics : MonoBehaviour
 
 		// The scale bounces during the win. At win 0.5 the factor is 1+0.3-0.25 = 1.05, and it
 		// settles at 0.5 when win is 1.
-		alpha3 = alpha3 * (1f + Mathf.Sin(win * Mathf.PI) * 0.3f - win * 0.5f);
-		transform.localScale = new Vector2(alpha3, alpha3);
+		fieldScale = fieldScale * (1f + Mathf.Sin(win * Mathf.PI) * 0.3f - win * 0.5f);
+		transform.localScale = new Vector2(fieldScale, fieldScale);
 
 		// background2 fades in over about a second. Once opaque, its sprite is copied to
 		// background1, which ends the crossfade.
-		Color _temp = background2.color;
-		if (_temp.a < 1) {
-			_temp.a += Time.deltaTime;
-			if (_temp.a >= 1) {
+		Color fade = background2.color;
+		if (fade.a < 1) {
+			fade.a += Time.deltaTime;
+			if (fade.a >= 1) {
 				background1.sprite = background2.sprite;
 			}
-			background2.color = _temp;
+			background2.color = fade;
 		}
 	}
 }

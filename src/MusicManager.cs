@@ -57,16 +57,16 @@ public class MusicManager : MonoBehaviour {
 	void Update() {
 		// Music on/off follows the player's sfx flag: zero means music enabled, any other value
 		// stops every track.
-		bool b = (Player.player.sfx == 0);
+		bool musicOn = (Player.player.sfx == 0);
 
 		// The first frame only records the current state, so no Stop or Play fires on startup.
 		if (!musicInit) {
 			musicInit = true;
-			musicState = b;
+			musicState = musicOn;
 		}
 
-		if (musicState != b) {
-			musicState = b;
+		if (musicState != musicOn) {
+			musicState = musicOn;
 
 			if (musicState == false) {
 				for (var i = 0; i < _audioSources.Length; ++i) {

@@ -427,8 +427,8 @@ public class Player : MonoBehaviour {
 	}
 
 	public IEnumerator LoadTextConfig() {
-		string absoluteImagePath = System.IO.Path.Combine(Application.streamingAssetsPath, "language.txt");
-		string finalPath = "file://" + absoluteImagePath;
+		string absolutePath = System.IO.Path.Combine(Application.streamingAssetsPath, "language.txt");
+		string finalPath = "file://" + absolutePath;
 		WWW localFile = new WWW(finalPath);
 		yield return localFile;
 		if (localFile != null) {

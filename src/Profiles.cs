@@ -102,12 +102,12 @@ public class Profiles : MonoBehaviour {
 					activeId=i;
 				}
 				int id=a;
-				int iid=i;
+				int profileId=i;
 				buttons[a].onClick.RemoveAllListeners();
 				buttons[a].onClick.AddListener(delegate {
 					selection.SetActive(true);
 					selection.transform.localPosition=buttons[id].transform.localPosition;
-					activeId=iid;
+					activeId=profileId;
 					AudioManager.Sfx("btn");
 				});
 				a++;
