@@ -1,4 +1,4 @@
-// The menu scene's jobs (JOBS.md 1-7, 19, 21), driven through the player's commands.
+// The menu scene, driven through the player's commands.
 using System;
 using System.IO;
 using System.Linq;

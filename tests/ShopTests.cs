@@ -1,5 +1,4 @@
-// Did you know, hints, undos, their shops, coins and the store (jobs 11, 13-16, 20 of JOBS.md),
-// then the save files those jobs rest on.
+// Did you know, hints, undos, their shops, coins and the store, then the save files they rest on.
 #pragma warning disable SYSLIB0011
 using System.Collections.Generic;
 using System.IO;
