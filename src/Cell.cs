@@ -12,16 +12,16 @@ public class Cell : MonoBehaviour
 	public GameObject wrong;
 	public GameObject unused;
 	/// <summary>
-	/// Values set here: 1 coloured, 2 marked unused or hidden, -2 wrong; ClearUnused leaves the
-	/// mark when the value is 3.
+	/// A Mosaics.CellState: COLOR once coloured, UNUSED once marked unused or hidden, WRONG once
+	/// wrong; ClearUnused leaves the mark of a CROSSED cell.
 	/// </summary>
 	[HideInInspector] public int state;
 	[HideInInspector] public bool coin;
 
 	public void ClearUnused()
 	{
-		// A cell in state 3 keeps its unused mark when the rest are cleared.
-		if (unused != null&&state!=3)
+		// A crossed cell keeps its unused mark when the rest are cleared.
+		if (unused != null&&state!=(int) Mosaics.CellState.CROSSED)
 		{
 			unused.gameObject.SetActive(false);
 		}
@@ -41,7 +41,7 @@ public class Cell : MonoBehaviour
 	/// </summary>
 	public void SetUnused(Cell cell)
 	{
-		state = 2;
+		state = (int) Mosaics.CellState.UNUSED;
 		if (unused == null)
 		{
 			unused = Instantiate(cell.unused);
@@ -62,7 +62,7 @@ public class Cell : MonoBehaviour
 
 	public void SetWrong(Cell cell)
 	{
-		state = -2;
+		state = (int) Mosaics.CellState.WRONG;
 		if (wrong == null)
 		{
 			wrong = Instantiate(cell.wrong);
@@ -82,7 +82,7 @@ public class Cell : MonoBehaviour
 	/// </summary>
 	public void SetColor(Cell cell, Color clr)
 	{
-		state = 1;
+		state = (int) Mosaics.CellState.COLOR;
 		if (color == null)
 		{
 			color = Instantiate(cell.color.gameObject).GetComponent<Image>();
@@ -111,11 +111,11 @@ public class Cell : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Sets state 2, the same value SetUnused uses, so a hidden cell reads as unused.
+	/// Sets UNUSED, the same state SetUnused sets, so a hidden cell reads as unused.
 	/// </summary>
 	public void Hide()
 	{
-		state = 2;
+		state = (int) Mosaics.CellState.UNUSED;
 		if (cover != null)
 		{
 			cover.gameObject.SetActive(false);

@@ -162,7 +162,7 @@ public partial class Mosaics : MonoBehaviour
 	
 	public void Hint()
 	{
-		// A hint points at a random cell of state 0 in the active colour. Nothing happens if that
+		// A hint points at a random open cell of the active colour. Nothing happens if that
 		// colour has none.
 		GameColor page = pages.Find(p => p.clr == activeColor);
 		if (page == null) {
@@ -171,7 +171,7 @@ public partial class Mosaics : MonoBehaviour
 		
 		List<GameObject> list = new List<GameObject>();
 		foreach (Cell c in page.field) {
-			if (c.state == 0) {
+			if (c.state == (int) CellState.OPEN) {
 				list.Add(c.gameObject);
 			}
 		}
@@ -232,9 +232,9 @@ public partial class Mosaics : MonoBehaviour
 	public void OnPointerDown(BaseEventData data)
 	{
 		currentMode = mode;
-		// The right mouse button forces mode 1 for this press whatever mode is selected.
+		// The right mouse button forces cross mode for this press whatever mode is selected.
 		if ((data as PointerEventData).button == PointerEventData.InputButton.Right) {
-			currentMode = 1;
+			currentMode = (int) Mode.CROSS;
 		}
 		
 		down = true;
