@@ -138,19 +138,12 @@ public partial class Mosaics
 					c.state = layers[x, y] == k ? (int) CellState.OPEN : (int) CellState.EMPTY;
 					page.field[x, y] = c;
 
-					int index = w * y + x + (w * h) * k;
+					int index = SavedIndex(x, y, k);
 					if (!restore) {
 						Player.player.currentLevel[index] = c.state;
 					}
-					else if (saved[index] == (int) CellState.COLOR) {
-						c.SetColor(cell, colors[k]);
-					}
-					else if (saved[index] == (int) CellState.WRONG) {
-						c.SetWrong(cell);
-					}
-					else if (saved[index] == (int) CellState.CROSSED) {
-						c.SetUnused(cell);
-						c.state = (int) CellState.CROSSED;
+					else {
+						ShowState(c, saved[index], k);
 					}
 
 					c.coin = c.state == (int) CellState.OPEN && Random.Range(0, 10) == 0;
@@ -189,6 +182,32 @@ public partial class Mosaics
 
 		UpdateField(true);
 		loading = false;
+	}
+
+	/// <summary>
+	/// The place of cell (x, y) of colour layer clr in Player.player.currentLevel.
+	/// </summary>
+	private int SavedIndex(int x, int y, int clr)
+	{
+		return w * y + x + (w * h) * clr;
+	}
+
+	/// <summary>
+	/// Shows cell c of colour layer clr in a kept state, as SaveCell stored it or StoreState
+	/// recorded it: coloured, wrong or crossed. Other states show nothing.
+	/// </summary>
+	private void ShowState(Cell c, int state, int clr)
+	{
+		if (state == (int) CellState.COLOR) {
+			c.SetColor(cell, colors[clr]);
+		}
+		else if (state == (int) CellState.WRONG) {
+			c.SetWrong(cell);
+		}
+		else if (state == (int) CellState.CROSSED) {
+			c.SetUnused(cell);
+			c.state = (int) CellState.CROSSED;
+		}
 	}
 
 	/// <summary>

@@ -589,7 +589,7 @@ public partial class Mosaics : MonoBehaviour
 		Player.player.leveltime = (int) time;
 		// Saved progress is one flat array of colour layers, each w*h long and row-major. For
 		// example, with w=10, h=10, colour 2 and cell (3,4), the index is 10*4+3+100*2 = 243.
-		Player.player.currentLevel[w * y + x + (w * h) * activeColor] = c.state;
+		Player.player.currentLevel[SavedIndex(x, y, activeColor)] = c.state;
 		Player.player.needSave = true;
 	}
 	
@@ -637,18 +637,8 @@ public partial class Mosaics : MonoBehaviour
 				// Entries in state are in the order of pages, as written by StoreState. Reordering
 				// pages between store and undo would restore layers into the wrong colours.
 				c.state = lastState.state[id++];
-				Player.player.currentLevel[w * lastState.y + lastState.x + (w * h) * page.clr] = c.state;
-				
-				if (c.state == (int) CellState.WRONG) {
-					c.SetWrong(cell);
-				}
-				else if (c.state == (int) CellState.COLOR) {
-					c.SetColor(cell, colors[page.clr]);
-				}
-				else if (c.state == (int) CellState.CROSSED) {
-					c.SetUnused(cell);
-					c.state = (int) CellState.CROSSED;
-				}
+				Player.player.currentLevel[SavedIndex(lastState.x, lastState.y, page.clr)] = c.state;
+				ShowState(c, c.state, page.clr);
 			}
 			
 			if (gameState.Count > 0) {
