@@ -156,14 +156,8 @@ namespace UnityEngine {
 			var affected = new List<MonoBehaviour>();
 			CollectAffected(go.transform, affected, true);
 			foreach (MonoBehaviour mb in affected) {
-				if (nowActive) {
-					if (!mb.destroyed && !mb.awoken && mb.go.activeInHierarchy) {
-						if (building) heldAwake.Add(mb);
-						else DoAwake(mb);
-					}
-				} else {
-					StopCoroutines(mb);
-				}
+				if (nowActive) AwakeOrQueue(mb);
+				else StopCoroutines(mb);
 			}
 		}
 
