@@ -142,7 +142,8 @@ public static class Commands
 		if (c == null) return ' ';
 		int clr = m.GetColorAt(x, y);
 		if (clr != -1) return (char)('0' + clr);
-		return c.state == -2 ? 'X' : c.state == 2 || c.state == 3 ? '.' : '_';
+		var state = (Mosaics.CellState)c.state;
+		return state == Mosaics.CellState.WRONG ? 'X' : state == Mosaics.CellState.UNUSED || state == Mosaics.CellState.CROSSED ? '.' : '_';
 	}
 
 	static string Clues(List<Number> nums) => nums.Count == 0 ? "-" : string.Join(" ", nums.Select(n => n.num + (n.crossed ? "~" : "")));

@@ -130,7 +130,7 @@ public class MenuTests
 		Play.Do("click menu/MainMenu/play", "wait 3");
 		Play.Do(tutorialToLastStep.Take(4).ToArray());
 		var board = Play.Board();
-		var filled = board.GetComponentsInChildren<Cell>().Where(c => c.state == 1).ToList();
+		var filled = board.GetComponentsInChildren<Cell>().Where(c => c.state == (int) Mosaics.CellState.COLOR).ToList();
 		Assert.NotEmpty(filled);
 		Assert.All(filled, c => Assert.Same(board.covers[2], c.cover.sprite));
 	}
